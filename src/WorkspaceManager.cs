@@ -19,8 +19,8 @@ namespace WorkspaceManager
             {
                 // MENUNAME has no extension, so ".cuix" is appended to open the loaded
                 // customization file; a missing or unreadable file throws and is reported below.
-                var _fileName = Application.GetSystemVariable("MENUNAME").ToString() + ".cuix";
-                var cs = new CustomizationSection(_fileName);
+                var fileName = Application.GetSystemVariable("MENUNAME").ToString() + ".cuix";
+                var cs = new CustomizationSection(fileName);
                 var wc = cs.Workspaces;
                 // An empty workspace collection makes wc[0] throw, which lands in the catch.
                 Application.SetSystemVariable("WSCURRENT", wc[0].Name);
